@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Albatross.CodeGen.Database {
+	/// <summary>
+	/// Returns a sequence, so a composite key yields several columns.
+	/// </summary>
+	public interface IGetTablePrimaryKey {
+		IEnumerable<Column> Get(DatabaseObject table);
+	}
+}
